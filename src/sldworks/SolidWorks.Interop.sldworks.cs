@@ -74,6 +74,39 @@ namespace SolidWorks.Interop.sldworks
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x111)]
         object GetDocuments();
     }
+
+    // The host's own IIDs for these are not in this project: the Guids below were newly generated.
+    [Guid("29AC8271-6451-468D-8416-F5C13D1AD4D7")]
+    [CompilerGenerated]
+    [TypeIdentifier]
+    [ComImport]
+    public interface MathUtility
+    {
+    }
+
+    [Guid("4AD23812-8BD3-40BE-9FFF-AD609E5A83F5")]
+    [CompilerGenerated]
+    [TypeIdentifier]
+    [ComImport]
+    public interface ModelDoc2
+    {
+    }
+
+    [Guid("14EA5EFD-0B75-4329-90DE-39B1F18A6AC0")]
+    [CompilerGenerated]
+    [TypeIdentifier]
+    [ComImport]
+    public interface CommandManager
+    {
+    }
+
+    [Guid("1732E169-97EA-4963-8A0D-6D6EC1A71D48")]
+    [CompilerGenerated]
+    [TypeIdentifier]
+    [ComImport]
+    public interface UserProgressBar
+    {
+    }
 }
 
 namespace SolidWorks.Interop.swpublished

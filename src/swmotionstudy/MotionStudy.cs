@@ -59,6 +59,26 @@ namespace SolidWorks.Interop.swmotionstudy
         double GetDuration();
     }
 
+    /// <summary>
+    /// IMotionStudy under its other name, with IMotionStudy's Guid.
+    /// </summary>
+    [Guid("B56CA77E-A9CA-4F76-BC58-7CACD1421428")]
+    [CompilerGenerated]
+    [TypeIdentifier]
+    [ComImport]
+    public interface MotionStudy : IMotionStudy
+    {
+    }
+
+    // The host's own IID for this is not in this project: the Guid below was newly generated.
+    [Guid("AB6F9705-DE3B-4953-A22B-2B08529DA02F")]
+    [CompilerGenerated]
+    [TypeIdentifier]
+    [ComImport]
+    public interface MotionStudyProperties
+    {
+    }
+
     [Guid("C9BC8DF2-7B74-4E36-9C06-176BDAFBB353")]
     [CompilerGenerated]
     [TypeIdentifier]
